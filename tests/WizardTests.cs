@@ -105,7 +105,7 @@ namespace TBT_FW_Update_Tool.Tests
             string image = Path.Combine(controllers, "image.bin");
             File.WriteAllBytes(image, new byte[] { 1, 2, 3, 4 });
 
-            Assert.Equal("Firmware was updated successfully", RunUpdate(controllers, image));
+            Assert.Equal("Firmware was updated successfully", RunUpdate(image));
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Path.Combine(controllers, "nvm0.bin")));
             Assert.Equal(new byte[] { 1, 2, 3, 4 }, File.ReadAllBytes(Path.Combine(controllers, "nvm1.bin")));
         }
@@ -122,7 +122,7 @@ namespace TBT_FW_Update_Tool.Tests
                 File.WriteAllBytes(image, new byte[] { 1 });
             }
 
-            Assert.StartsWith(message, RunUpdate(controllers, image));
+            Assert.StartsWith(message, RunUpdate(image));
             for (int controller = 0; controller < controllerCount; controller++)
             {
                 Assert.Empty(File.ReadAllBytes(Path.Combine(controllers, "nvm" + controller + ".bin")));
@@ -143,7 +143,7 @@ namespace TBT_FW_Update_Tool.Tests
         }
 
         // Goes to the start screen with the given path, clicks the start area and waits for Finish
-        string RunUpdate(string controllers, string image)
+        string RunUpdate(string image)
         {
             Button cancel = Find<Button>("buttonCancel");
             Find<Button>("buttonContinue").PerformClick();
