@@ -28,6 +28,7 @@ namespace TBT_FW_Update_Tool
         private void ShowWelcomeScreen()
         {
             this.panelWelcome.Visible = true;
+            this.panelChooseFile.Visible = false;
             this.panelStartProcess.Visible = false;
             this.panelProgress.Visible = false;
 
@@ -146,6 +147,10 @@ namespace TBT_FW_Update_Tool
                 this.buttonContinue.Enabled = false;
 
                 FwUpdateExecStatus unpackStatus = this.UnpackFiles();
+                if (unpackStatus != FwUpdateExecStatus.UpdateSuccess)
+                {
+                    return unpackStatus;
+                }
 
                 uint resultStatus = FwUpdateDllApi.LoadDll();
                 // Any nonzero result from LoadDll is reported as DllLoadFailure, whatever the
@@ -234,6 +239,7 @@ namespace TBT_FW_Update_Tool
                     BinaryReader br = new BinaryReader(fs);
                     FwImg = new byte[fileLength];
                     FwImg = br.ReadBytes(fileLength);
+                    br.Close();
                     
                     result = updateModule.ExecuteUpdateFlow(FwImg);
                 }
@@ -246,7 +252,7 @@ namespace TBT_FW_Update_Tool
                 if (result == FwUpdateExecStatus.NoDriverLoaded)
                 {
                     //probably, no Fw on the HBA and no need for NVM activation
-                    this.labelProgressMessage.Text = "Firmware update is canceling...";
+                    this.Invoke((MethodInvoker)delegate { this.labelProgressMessage.Text = "Firmware update is canceling..."; });
                 }
                 return result;
             }

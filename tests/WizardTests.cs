@@ -34,11 +34,7 @@ namespace TBT_FW_Update_Tool.Tests
         {
             foreach (string name in new[] { "panelWelcome", "panelChooseFile", "panelStartProcess", "panelProgress" })
             {
-                // The welcome panel lies above the file choice, which may stay visible beneath it
-                if (name != "panelChooseFile" || panel != "panelWelcome")
-                {
-                    Assert.Equal(name == panel, Find<Panel>(name).Visible);
-                }
+                Assert.Equal(name == panel, Find<Panel>(name).Visible);
             }
             Assert.Equal(back, Find<Button>("buttonBack").Enabled);
             Assert.Equal(continueShown, Find<Button>("buttonContinue").Visible);
@@ -111,9 +107,10 @@ namespace TBT_FW_Update_Tool.Tests
         }
 
         [Theory]
-        [InlineData(0, "image.bin", "Firmware update was aborted due to no Thunderbolt™ devices connected")]
-        [InlineData(1, "", "Firmware update failed.")]
-        public void UpdateReportsWhatWentWrong(int controllerCount, string imageName, string message)
+        [InlineData(0, "image.bin", false, "Firmware update was aborted due to no Thunderbolt™ devices connected")]
+        [InlineData(1, "", false, "Firmware update failed.")]
+        [InlineData(1, "image.bin", true, "Firmware update failed.")]
+        public void UpdateReportsWhatWentWrong(int controllerCount, string imageName, bool sdkCopyBlocked, string message)
         {
             string controllers = MakeControllers(controllerCount);
             string image = imageName == "" ? "" : Path.Combine(controllers, imageName);
@@ -122,7 +119,24 @@ namespace TBT_FW_Update_Tool.Tests
                 File.WriteAllBytes(image, new byte[] { 1 });
             }
 
-            Assert.StartsWith(message, RunUpdate(image));
+            // A folder where the SDK's copy is written makes unpacking it fail
+            string sdkCopy = Environment.GetFolderPath(Environment.SpecialFolder.System) + "\\FwUpdateSdk.dll";
+            if (sdkCopyBlocked)
+            {
+                File.Delete(sdkCopy);
+                Directory.CreateDirectory(sdkCopy);
+            }
+            try
+            {
+                Assert.StartsWith(message, RunUpdate(image));
+            }
+            finally
+            {
+                if (sdkCopyBlocked)
+                {
+                    Directory.Delete(sdkCopy);
+                }
+            }
             for (int controller = 0; controller < controllerCount; controller++)
             {
                 Assert.Empty(File.ReadAllBytes(Path.Combine(controllers, "nvm" + controller + ".bin")));
@@ -153,7 +167,8 @@ namespace TBT_FW_Update_Tool.Tests
             typeof(MainWindow).GetMethod("panelStartFwUpdateProcess_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(m_Window, new object[] { m_Window, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             Assert.True(Find<Panel>("panelProgress").Visible);
-            Assert.False(cancel.Enabled);
+            // Cancel stays disabled until it turns into Finish, at once where the preparations fail
+            Assert.Equal(cancel.Text == "Finish", cancel.Enabled);
 
             Stopwatch waited = Stopwatch.StartNew();
             while (cancel.Text != "Finish" && waited.Elapsed < TimeSpan.FromSeconds(20))
