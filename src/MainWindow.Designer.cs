@@ -26,7 +26,7 @@ namespace TBT_FW_Update_Tool
             this.label4 = new System.Windows.Forms.Label();
             this.panelStartFwUpdateProcess = new System.Windows.Forms.Panel();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.labelCertQuestioWinOnlyMain = new System.Windows.Forms.Label();
+            this.labelCertQuestionWinOnlyMain = new System.Windows.Forms.Label();
             this.labelCertQuestionWinOnlySmall = new System.Windows.Forms.Label();
             this.panelStartProcess = new System.Windows.Forms.Panel();
             this.panelChooseFile = new System.Windows.Forms.Panel();
@@ -142,7 +142,7 @@ namespace TBT_FW_Update_Tool
             // panelStartFwUpdateProcess
             // 
             this.panelStartFwUpdateProcess.Controls.Add(this.pictureBox1);
-            this.panelStartFwUpdateProcess.Controls.Add(this.labelCertQuestioWinOnlyMain);
+            this.panelStartFwUpdateProcess.Controls.Add(this.labelCertQuestionWinOnlyMain);
             this.panelStartFwUpdateProcess.Controls.Add(this.labelCertQuestionWinOnlySmall);
             this.panelStartFwUpdateProcess.Location = new System.Drawing.Point(29, 138);
             this.panelStartFwUpdateProcess.Margin = new System.Windows.Forms.Padding(4);
@@ -170,24 +170,24 @@ namespace TBT_FW_Update_Tool
             this.pictureBox1.MouseLeave += new System.EventHandler(this.panelStartFwUpdateProcess_MouseLeave);
             this.pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseUp);
             // 
-            // labelCertQuestioWinOnlyMain
+            // labelCertQuestionWinOnlyMain
             // 
-            this.labelCertQuestioWinOnlyMain.AutoSize = true;
-            this.labelCertQuestioWinOnlyMain.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.labelCertQuestioWinOnlyMain.Font = new System.Drawing.Font("Lucida Sans Unicode", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.labelCertQuestioWinOnlyMain.ForeColor = System.Drawing.Color.MidnightBlue;
-            this.labelCertQuestioWinOnlyMain.Location = new System.Drawing.Point(57, 24);
-            this.labelCertQuestioWinOnlyMain.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.labelCertQuestioWinOnlyMain.MaximumSize = new System.Drawing.Size(640, 0);
-            this.labelCertQuestioWinOnlyMain.Name = "labelCertQuestioWinOnlyMain";
-            this.labelCertQuestioWinOnlyMain.Size = new System.Drawing.Size(351, 23);
-            this.labelCertQuestioWinOnlyMain.TabIndex = 13;
-            this.labelCertQuestioWinOnlyMain.Text = "Start Thunderbolt™ firmware update";
-            this.labelCertQuestioWinOnlyMain.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseClick);
-            this.labelCertQuestioWinOnlyMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseDown);
-            this.labelCertQuestioWinOnlyMain.MouseEnter += new System.EventHandler(this.panelStartFwUpdateProcess_MouseEnter);
-            this.labelCertQuestioWinOnlyMain.MouseLeave += new System.EventHandler(this.panelStartFwUpdateProcess_MouseLeave);
-            this.labelCertQuestioWinOnlyMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseUp);
+            this.labelCertQuestionWinOnlyMain.AutoSize = true;
+            this.labelCertQuestionWinOnlyMain.BackColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.labelCertQuestionWinOnlyMain.Font = new System.Drawing.Font("Lucida Sans Unicode", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.labelCertQuestionWinOnlyMain.ForeColor = System.Drawing.Color.MidnightBlue;
+            this.labelCertQuestionWinOnlyMain.Location = new System.Drawing.Point(57, 24);
+            this.labelCertQuestionWinOnlyMain.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labelCertQuestionWinOnlyMain.MaximumSize = new System.Drawing.Size(640, 0);
+            this.labelCertQuestionWinOnlyMain.Name = "labelCertQuestionWinOnlyMain";
+            this.labelCertQuestionWinOnlyMain.Size = new System.Drawing.Size(351, 23);
+            this.labelCertQuestionWinOnlyMain.TabIndex = 13;
+            this.labelCertQuestionWinOnlyMain.Text = "Start Thunderbolt™ firmware update";
+            this.labelCertQuestionWinOnlyMain.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseClick);
+            this.labelCertQuestionWinOnlyMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseDown);
+            this.labelCertQuestionWinOnlyMain.MouseEnter += new System.EventHandler(this.panelStartFwUpdateProcess_MouseEnter);
+            this.labelCertQuestionWinOnlyMain.MouseLeave += new System.EventHandler(this.panelStartFwUpdateProcess_MouseLeave);
+            this.labelCertQuestionWinOnlyMain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelStartFwUpdateProcess_MouseUp);
             // 
             // labelCertQuestionWinOnlySmall
             // 
@@ -266,7 +266,7 @@ namespace TBT_FW_Update_Tool
             this.buttonBrowseFiles.TabIndex = 0;
             this.buttonBrowseFiles.Text = "Browse";
             this.buttonBrowseFiles.UseVisualStyleBackColor = true;
-            this.buttonBrowseFiles.Click += new System.EventHandler(this.button1_Click);
+            this.buttonBrowseFiles.Click += new System.EventHandler(this.buttonBrowseFiles_Click);
             // 
             // label7
             // 
@@ -332,7 +332,7 @@ namespace TBT_FW_Update_Tool
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Panel panelStartFwUpdateProcess;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Label labelCertQuestioWinOnlyMain;
+        private System.Windows.Forms.Label labelCertQuestionWinOnlyMain;
         private System.Windows.Forms.Label labelCertQuestionWinOnlySmall;
         private System.Windows.Forms.Panel panelStartProcess;
         private System.Windows.Forms.Panel panelChooseFile;

@@ -281,11 +281,11 @@ namespace TBT_FW_Update_Tool
         /// FileMode.CreateNew throws if the file already exists, so the old copy is deleted first.
         /// File.Delete does not throw when the file is absent.
         /// </summary>
-        private void SaveResourceToDisc(byte[] resource, string recourceFile)
+        private void SaveResourceToDisc(byte[] resource, string resourceFile)
         {
             // Existing resource files may be write protected
-            File.Delete(recourceFile);
-            Stream Resource = new FileStream(recourceFile, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Write);
+            File.Delete(resourceFile);
+            Stream Resource = new FileStream(resourceFile, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Write);
             Resource.Write(resource, 0, resource.Length);
             Resource.Close();
         }
@@ -338,9 +338,9 @@ namespace TBT_FW_Update_Tool
         private void panelStartFwUpdateProcess_MouseLeave(object sender, EventArgs e)
         {
             panelStartFwUpdateProcess.BackColor = Color.White;
-            labelCertQuestioWinOnlyMain.BackColor = Color.White;
+            labelCertQuestionWinOnlyMain.BackColor = Color.White;
             labelCertQuestionWinOnlySmall.BackColor = Color.White;
-            labelCertQuestioWinOnlyMain.ForeColor = Color.MidnightBlue;
+            labelCertQuestionWinOnlyMain.ForeColor = Color.MidnightBlue;
             labelCertQuestionWinOnlySmall.ForeColor = Color.MidnightBlue;
         }
 
@@ -351,9 +351,9 @@ namespace TBT_FW_Update_Tool
         private void panelStartFwUpdateProcess_MouseEnter(object sender, EventArgs e)
         {
             panelStartFwUpdateProcess.BackColor = Color.Snow;
-            labelCertQuestioWinOnlyMain.BackColor = Color.Snow;
+            labelCertQuestionWinOnlyMain.BackColor = Color.Snow;
             labelCertQuestionWinOnlySmall.BackColor = Color.Snow;
-            labelCertQuestioWinOnlyMain.ForeColor = Color.RoyalBlue;
+            labelCertQuestionWinOnlyMain.ForeColor = Color.RoyalBlue;
             labelCertQuestionWinOnlySmall.ForeColor = Color.RoyalBlue;
 
         }
@@ -379,7 +379,7 @@ namespace TBT_FW_Update_Tool
             this.UpdateProcessEntry(true);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonBrowseFiles_Click(object sender, EventArgs e)
         {
             DialogResult dr = this.openFileDialog.ShowDialog();
             // A cancelled dialog keeps whatever path was already in the text box.

@@ -64,7 +64,7 @@ namespace TBT_FW_Update_Tool.Tests
         public void StartAreaActsAsOneButton()
         {
             Panel area = Find<Panel>("panelStartFwUpdateProcess");
-            Label main = Find<Label>("labelCertQuestioWinOnlyMain");
+            Label main = Find<Label>("labelCertQuestionWinOnlyMain");
             Label small = Find<Label>("labelCertQuestionWinOnlySmall");
             MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
 
