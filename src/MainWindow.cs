@@ -33,9 +33,9 @@ namespace TBT_FW_Update_Tool
             this.panelProgress.Visible = false;
 
             this.buttonBack.Enabled = false;
-            this.buttonContinue.Enabled = (true);
-            this.buttonContinue.Visible = (true);
-            this.buttonCancel.Enabled = (true);
+            this.buttonContinue.Enabled = true;
+            this.buttonContinue.Visible = true;
+            this.buttonCancel.Enabled = true;
 
             m_State = programFlowState.WelcomeScreen;
         }
@@ -47,10 +47,10 @@ namespace TBT_FW_Update_Tool
             this.panelProgress.Visible = false;
             this.panelChooseFile.Visible = true;
 
-            this.buttonBack.Enabled = (true);
-            this.buttonContinue.Enabled = (true);
-            this.buttonContinue.Visible = (true);
-            this.buttonCancel.Enabled = (true);
+            this.buttonBack.Enabled = true;
+            this.buttonContinue.Enabled = true;
+            this.buttonContinue.Visible = true;
+            this.buttonCancel.Enabled = true;
 
             m_State = programFlowState.FileChooseScreen;
         }
@@ -157,8 +157,7 @@ namespace TBT_FW_Update_Tool
                 // actual code was.
                 if (resultStatus != 0)
                 {
-                    resultStatus = (uint)FwUpdateExecStatus.DllLoadFailure;
-                    return (FwUpdateExecStatus)resultStatus;
+                    return FwUpdateExecStatus.DllLoadFailure;
                 }
 
                 return FwUpdateExecStatus.UpdateSuccess;
@@ -177,7 +176,6 @@ namespace TBT_FW_Update_Tool
         {
             FwUpdateExecStatus updateStatus = ExecuteUpdateFlow();
             this.FinalGuiUpdate(updateStatus);
-            return;
         }
 
         /// <summary>
@@ -232,12 +230,11 @@ namespace TBT_FW_Update_Tool
                     // Any failure while opening or reading the file becomes AnotherError. That
                     // includes an empty or missing path left from the file chooser, as well as
                     // errors thrown by the update module.
-                    fs = new FileStream(this.FWfile, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    fs = new FileStream(this.FWfile, FileMode.Open, FileAccess.Read);
                     // The whole image is read into one array in memory before it is passed to the
                     // update module.
                     fileLength = (int)fs.Length;
                     BinaryReader br = new BinaryReader(fs);
-                    FwImg = new byte[fileLength];
                     FwImg = br.ReadBytes(fileLength);
                     br.Close();
                     
@@ -285,7 +282,7 @@ namespace TBT_FW_Update_Tool
         {
             // Existing resource files may be write protected
             File.Delete(resourceFile);
-            Stream Resource = new FileStream(resourceFile, System.IO.FileMode.CreateNew, System.IO.FileAccess.Write, System.IO.FileShare.Write);
+            Stream Resource = new FileStream(resourceFile, FileMode.CreateNew, FileAccess.Write, FileShare.Write);
             Resource.Write(resource, 0, resource.Length);
             Resource.Close();
         }
