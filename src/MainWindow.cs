@@ -131,7 +131,7 @@ namespace TBT_FW_Update_Tool
             }
 
             // Update process is started in a new thread, since it activates Invoker method to display progress on GUI    
-            // if we it here, it may cause GUI update from wrong thread    
+            // if we run it here, it may cause GUI update from wrong thread    
             m_UpdateThread = new Thread(DoUpdate);
             m_UpdateThread.Start();
         }
@@ -185,7 +185,7 @@ namespace TBT_FW_Update_Tool
         /// </summary>
         private void FinalGuiUpdate(FwUpdateExecStatus status)
         {
-            this.Invoke((MethodInvoker)delegate { //need to be executed from numberring thread context, since it deals with Forms/GUI 
+            this.Invoke((MethodInvoker)delegate { //need to be executed from the UI thread context, since it deals with Forms/GUI 
                 // Re-enabling Cancel also lifts the close block in MainWindow_FormClosing. The
                 // same button now exits through cancelButton_Click.
                 this.buttonCancel.Enabled = true;
@@ -219,7 +219,7 @@ namespace TBT_FW_Update_Tool
 
                 FwUpdateExecStatus result = FwUpdateExecStatus.UpdateSuccess;
 
-                this.Invoke((MethodInvoker)delegate { this.Update(); });//need to be executed from numberring thread context, since it deals with Forms/GUI
+                this.Invoke((MethodInvoker)delegate { this.Update(); });//need to be executed from the UI thread context, since it deals with Forms/GUI
                 FwUpdateModule updateModule = new FwUpdateModule();
                 int fileLength;
                 FileStream fs;
